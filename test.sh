@@ -1,0 +1,3 @@
+# Starts the example and checks that the "Run" clip plays at four times normal rate.
+dotnet run | grep -qx 'Run speed: 4' || exit 1
+echo '1 passed, 0 failed'
